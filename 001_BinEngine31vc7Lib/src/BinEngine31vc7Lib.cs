@@ -61,9 +61,71 @@ namespace BinEngine31vc7Lib
         }
     }
 
+    internal sealed partial class _DBinEngine31vc7Events_EventProvider
+    {
+        /// <summary>
+        /// Called by Dispose. Once Init has run, it disconnects every sink helper from the
+        /// control's event connection point.
+        /// </summary>
+        public void Finalize()
+        {
+            if (this.m_ConnectionPoint == null)
+            {
+                return;
+            }
+            foreach (_DBinEngine31vc7Events_SinkHelper helper in this.m_aEventSinkHelpers)
+            {
+                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The control's event (source) interface. Its Guid is the one Init builds from bytes.
+    /// </summary>
+    [Guid("3220F8BF-8407-43FC-8C9E-0B90B687F48A"), ComImport, TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+    public interface _DBinEngine31vc7Events
+    {
+    }
+
+    /// <summary>
+    /// ComEventInterface registers the event provider for the event interface.
+    /// </summary>
+    [ComEventInterface(typeof(_DBinEngine31vc7Events), typeof(_DBinEngine31vc7Events_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    public interface _DBinEngine31vc7Events_Event
+    {
+    }
+
     [Guid("4343BA55-1F21-488F-A217-CEAF75B805C6"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
     public interface _DBinEngine31vc7
     {
+        [DispId(1)]
+        string quelle { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] set; }
+
+        [DispId(2)]
+        string ziel { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] set; }
+
+        [DispId(3)]
+        string passwort { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] set; }
+
+        [DispId(4)]
+        string datei { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] set; }
+
+        [DispId(5)]
+        int rand1 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] set; }
+
+        [DispId(6)]
+        int rand2 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)] set; }
+
+        [DispId(7)]
+        int passcs { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)] set; }
+
+        [DispId(8)]
+        int fehler { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] set; }
+
+        [DispId(9)]
+        int edsmode { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] set; }
+
         /// <summary>
         /// Dispatch id -552 is the standard id ActiveX controls use for their About box.
         /// </summary>
@@ -85,6 +147,33 @@ namespace BinEngine31vc7Lib
     [Guid("4BE7F233-9091-422C-912F-498869C32A3D"), TypeLibType((short) 34), ClassInterface((short) 0), ComSourceInterfaces("BinEngine31vc7Lib._DBinEngine31vc7Events\0\0"), ComImport]
     public class BinEngine31vc7Class : _DBinEngine31vc7, BinEngine31vc7, _DBinEngine31vc7Events_Event
     {
+        [DispId(1)]
+        public virtual extern string quelle { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)] set; }
+
+        [DispId(2)]
+        public virtual extern string ziel { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(2)] set; }
+
+        [DispId(3)]
+        public virtual extern string passwort { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(3)] set; }
+
+        [DispId(4)]
+        public virtual extern string datei { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(4)] set; }
+
+        [DispId(5)]
+        public virtual extern int rand1 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)] set; }
+
+        [DispId(6)]
+        public virtual extern int rand2 { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)] set; }
+
+        [DispId(7)]
+        public virtual extern int passcs { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(7)] set; }
+
+        [DispId(8)]
+        public virtual extern int fehler { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(8)] set; }
+
+        [DispId(9)]
+        public virtual extern int edsmode { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(9)] set; }
+
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         public virtual extern void AboutBox();
     }
