@@ -1,9 +1,9 @@
 /*
- * Declares managed COM interop types for an ActiveX control: a dispatch interface whose only call,
- * AboutBox, goes through a fixed dispatch id, and a coclass interface so managed code can write
- * new BinEngine31vc7() to create the control. An event provider is built from the control's
- * runtime wrapper, used as a connection point container, and Init then looks up the control's
- * event connection point and creates an empty sink list.
+ * Declares managed COM interop types for an ActiveX control: a dispatch interface with nine
+ * properties and AboutBox, which goes through a fixed dispatch id, and a coclass interface so
+ * managed code can write new BinEngine31vc7() to create the control. An event provider is built
+ * from the control's runtime wrapper, used as a connection point container, and Init then looks
+ * up the control's event connection point and creates an empty sink list.
  */
 namespace BinEngine31vc7Lib
 {
