@@ -83,7 +83,7 @@ namespace BinEngine31vc7Lib
     /// <summary>
     /// The control's event (source) interface. Its Guid is the one Init builds from bytes.
     /// </summary>
-    [Guid("3220F8BF-8407-43FC-8C9E-0B90B687F48A"), ComImport, TypeLibType((short) 0x1010), InterfaceType((short) 2)]
+    [Guid("3220F8BF-8407-43FC-8C9E-0B90B687F48A"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DBinEngine31vc7Events
     {
     }
@@ -91,12 +91,12 @@ namespace BinEngine31vc7Lib
     /// <summary>
     /// ComEventInterface registers the event provider for the event interface.
     /// </summary>
-    [ComEventInterface(typeof(_DBinEngine31vc7Events), typeof(_DBinEngine31vc7Events_EventProvider)), TypeLibType((short) 0x10), ComVisible(false)]
+    [ComEventInterface(typeof(_DBinEngine31vc7Events), typeof(_DBinEngine31vc7Events_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface _DBinEngine31vc7Events_Event
     {
     }
 
-    [Guid("4343BA55-1F21-488F-A217-CEAF75B805C6"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("4343BA55-1F21-488F-A217-CEAF75B805C6"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DBinEngine31vc7
     {
         [DispId(1)]
@@ -144,7 +144,7 @@ namespace BinEngine31vc7Lib
     /// <summary>
     /// ComSourceInterfaces names the event interface the class raises events through.
     /// </summary>
-    [Guid("4BE7F233-9091-422C-912F-498869C32A3D"), TypeLibType((short) 34), ClassInterface((short) 0), ComSourceInterfaces("BinEngine31vc7Lib._DBinEngine31vc7Events\0\0"), ComImport]
+    [Guid("4BE7F233-9091-422C-912F-498869C32A3D"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("BinEngine31vc7Lib._DBinEngine31vc7Events\0\0"), ComImport]
     public class BinEngine31vc7Class : _DBinEngine31vc7, BinEngine31vc7, _DBinEngine31vc7Events_Event
     {
         [DispId(1)]
