@@ -25,7 +25,7 @@ namespace BinEngine31vc7Lib
         }
     }
 
-    internal sealed partial class _DBinEngine31vc7Events_EventProvider : _DBinEngine31vc7Events_Event, IDisposable
+    internal sealed class _DBinEngine31vc7Events_EventProvider : _DBinEngine31vc7Events_Event, IDisposable
     {
         // Fields
         private UCOMIConnectionPointContainer m_ConnectionPointContainer;
@@ -59,10 +59,7 @@ namespace BinEngine31vc7Lib
             this.Finalize();
             GC.SuppressFinalize(this);
         }
-    }
 
-    internal sealed partial class _DBinEngine31vc7Events_EventProvider
-    {
         /// <summary>
         /// Called by Dispose. Once Init has run, it disconnects every sink helper from the
         /// control's event connection point.
