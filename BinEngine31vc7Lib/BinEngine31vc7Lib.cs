@@ -38,12 +38,10 @@ namespace BinEngine31vc7Lib
         // Methods
         private void Init()
         {
-            UCOMIConnectionPoint pPoint;
             // These bytes form the GUID of the event interface whose connection point is
             // requested.
             Guid riid = new Guid(new byte[] { 0xbf, 0xf8, 0x20, 50, 7, 0x84, 0xfc, 0x43, 140, 0x9e, 11, 0x90, 0xb6, 0x87, 0xf4, 0x8a });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pPoint);
-            this.m_ConnectionPoint = pPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
