@@ -27,7 +27,6 @@ namespace BinEngine31vc7Lib
 
     internal sealed class _DBinEngine31vc7Events_EventProvider : _DBinEngine31vc7Events_Event, IDisposable
     {
-        // Fields
         private UCOMIConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
         /// Null until Init runs, which creates it empty.
@@ -35,7 +34,6 @@ namespace BinEngine31vc7Lib
         private ArrayList m_aEventSinkHelpers;
         private UCOMIConnectionPoint m_ConnectionPoint;
 
-        // Methods
         private void Init()
         {
             // These bytes form the GUID of the event interface whose connection point is
